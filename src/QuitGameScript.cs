@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class QuitGameScript : MonoBehaviour {
+
+	public void QuitGame()
+    {
+        Application.Quit();                 //quit game
+    }
+}
