@@ -11,15 +11,15 @@ public class GamePrefrences : MonoBehaviour {
     Oranges = "Oranges" ,
     Coins = "Coins",
     SquirrelCollectFillAmount="SquirrelCollectFillAmount", Squirrel2CollectFillAmount = "Squirrel2CollectFillAmount",
-    PenguinCollectFillAmount="PenguinCollectFillAmount",Penguin2CollectFillAmount="PenguinCollectFillAmount",
-    CatCollectFillAmount="CatCollectFillAmount",Cat2CollectFillAmount="CatCollectFillAmount",
-    SealCollectFillAmount="SealCollectFillAmount",Seal2CollectFillAmount="SealCollectFillAmount",
+    PenguinCollectFillAmount="PenguinCollectFillAmount",Penguin2CollectFillAmount="Penguin2CollectFillAmount",
+    CatCollectFillAmount="CatCollectFillAmount",Cat2CollectFillAmount="Cat2CollectFillAmount",
+    SealCollectFillAmount="SealCollectFillAmount",Seal2CollectFillAmount="Seal2CollectFillAmount",
     DragonCollectFillAmount = "DragonCollectFillAmount",Dragon2CollectFillAmount="Dragon2CollectFillAmount",
-    PenguinFeedAmount="PenguinFeedAmount",Penguin2FeedAmount="PenguinFeedAmount",
+    PenguinFeedAmount="PenguinFeedAmount",Penguin2FeedAmount="Penguin2FeedAmount",
     SengabFeedAmount="SengabFeedAmount",Sengab2FeedAmount="Sengab2FeedAmount",
-    CatFeedAmount="CatFeedAmount",Cat2FeedAmount="CatFeedAmount"
+    CatFeedAmount="CatFeedAmount",Cat2FeedAmount="Cat2FeedAmount"
     ,DragonFeedAmount="DragonFeedAmount", Dragon2FeedAmount="Dragon2FeedAmount"
-    ,SealFeedAmount="SealFeedAmount", Seal2FeedAmount="SealFeedAmount"
+    ,SealFeedAmount="SealFeedAmount", Seal2FeedAmount="Seal2FeedAmount"
     , SquirrelMessageFlag = "SquirrelMessageFlag", CatMessageFlag = "CatMessageFlag",
     PenguinMessageFlag = "PenguinMessageFlag", SealMessageFlag = "SealMessageFlag", DragonMessageFlag = "DragonMessageFlag",
     Tutorial1Flag = "Tutorial1Flag" ,

@@ -389,6 +389,7 @@ public class PetsCoins : MonoBehaviour {
         //Reset Pet Collect Coins Amount
         SquirrelCollectAmount = 0;
         SquirrelCollectBar.fillAmount = SquirrelCollectAmount;
+        GamePrefrences.SetSquirrelCollectFillAmount(SquirrelCollectAmount);
 
         //Start Again Pet Coin System If Food Is Still Has Some Amount
         SquirrelFeedAmount = GamePrefrences.GetSengabFeedAmount();
@@ -479,6 +480,7 @@ public class PetsCoins : MonoBehaviour {
         //Reset Pet Collect Coins Amount
         Squirrel2CollectAmount = 0;
         Squirrel2CollectBar.fillAmount = Squirrel2CollectAmount;
+        GamePrefrences.SetSquirrel2CollectFillAmount(Squirrel2CollectAmount);
 
         //Start Again Pet Coin System If Food Is Still Has Some Amount
         Squirrel2FeedAmount = GamePrefrences.GetSengab2FeedAmount();
@@ -568,6 +570,7 @@ public class PetsCoins : MonoBehaviour {
         //Reset Pet Collect Coins Amount
         CatCollectAmount = 0;
         CatCollectBar.fillAmount = CatCollectAmount;
+        GamePrefrences.SetCatCollectFillAmount(CatCollectAmount);
 
         //Start Again Pet Coin System If Food Is Still Has Some Amount
         CatFeedAmount = GamePrefrences.GetCatFeedAmount();
@@ -657,6 +660,7 @@ public class PetsCoins : MonoBehaviour {
         //Reset Pet Collect Coins Amount
         Cat2CollectAmount = 0;
         Cat2CollectBar.fillAmount = Cat2CollectAmount;
+        GamePrefrences.SetCat2CollectFillAmount(Cat2CollectAmount);
 
         //Start Again Pet Coin System If Food Is Still Has Some Amount
         Cat2FeedAmount = GamePrefrences.GetCat2FeedAmount();
@@ -747,6 +751,7 @@ public class PetsCoins : MonoBehaviour {
         //Reset Pet Collect Coins Amount
         PenguinCollectAmount = 0;
         PenguinCollectBar.fillAmount = PenguinCollectAmount;
+        GamePrefrences.SetPenguinCollectFillAmount(PenguinCollectAmount);
 
         //Start Again Pet Coin System If Food Is Still Has Some Amount
         PenguinFeedAmount = GamePrefrences.GetPenguinFeedAmount();
@@ -836,6 +841,7 @@ public class PetsCoins : MonoBehaviour {
         //Reset Pet Collect Coins Amount
         Penguin2CollectAmount = 0;
         Penguin2CollectBar.fillAmount = Penguin2CollectAmount;
+        GamePrefrences.SetPenguin2CollectFillAmount(Penguin2CollectAmount);
 
         //Start Again Pet Coin System If Food Is Still Has Some Amount
         Penguin2FeedAmount = GamePrefrences.GetPenguin2FeedAmount();
@@ -926,6 +932,7 @@ public class PetsCoins : MonoBehaviour {
         //Reset Pet Collect Coins Amount
         SealCollectAmount = 0;
         SealCollectBar.fillAmount = SealCollectAmount;
+        GamePrefrences.SetSealCollectFillAmount(SealCollectAmount);
 
         //Start Again Pet Coin System If Food Is Still Has Some Amount
         SealFeedAmount = GamePrefrences.GetSealFeedAmount();
@@ -1015,6 +1022,7 @@ public class PetsCoins : MonoBehaviour {
         //Reset Pet Collect Coins Amount
         Seal2CollectAmount = 0;
         Seal2CollectBar.fillAmount = Seal2CollectAmount;
+        GamePrefrences.SetSeal2CollectFillAmount(Seal2CollectAmount);
 
         //Start Again Pet Coin System If Food Is Still Has Some Amount
         Seal2FeedAmount = GamePrefrences.GetSeal2FeedAmount();
@@ -1105,6 +1113,7 @@ public class PetsCoins : MonoBehaviour {
         //Reset Pet Collect Coins Amount
         DragonCollectAmount = 0;
         DragonCollectBar.fillAmount = DragonCollectAmount;
+        GamePrefrences.SetDragonCollectFillAmount(DragonCollectAmount);
 
         //Start Again Pet Coin System If Food Is Still Has Some Amount
         DragonFeedAmount = GamePrefrences.GetDragonFeedAmount();
@@ -1194,6 +1203,7 @@ public class PetsCoins : MonoBehaviour {
         //Reset Pet Collect Coins Amount
         Dragon2CollectAmount = 0;
         Dragon2CollectBar.fillAmount = Dragon2CollectAmount;
+        GamePrefrences.SetDragon2CollectFillAmount(Dragon2CollectAmount);
 
         //Start Again Pet Coin System If Food Is Still Has Some Amount
         Dragon2FeedAmount = GamePrefrences.GetDragon2FeedAmount();
