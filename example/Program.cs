@@ -25,10 +25,7 @@ public static class Program
             {
                 PlayerLoop.Advance(seconds);
             }
-            else if (words.Length == 1 && Click(words[0]))
-            {
-            }
-            else if (words.Length > 0)
+            else if (words.Length > 0 && !Click(line.Trim()))
             {
                 Console.WriteLine("unknown command: " + line.Trim());
             }
