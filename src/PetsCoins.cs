@@ -114,42 +114,52 @@ public class PetsCoins : MonoBehaviour {
         //Start Coin Systems Based on Your Coin System
         if (SquirrelFeedAmount >= 1)
         {
+            StopCoroutine("SquirrelCoinSystem");
             StartCoroutine("SquirrelCoinSystem");
         }
         if (Squirrel2FeedAmount >= 1)
         {
+            StopCoroutine("Squirrel2CoinSystem");
             StartCoroutine("Squirrel2CoinSystem");
         }
         if (CatFeedAmount >= 1)
         {
+            StopCoroutine("CatCoinSystem");
             StartCoroutine("CatCoinSystem");
         }
         if (Cat2FeedAmount >= 1)
         {
+            StopCoroutine("Cat2CoinSystem");
             StartCoroutine("Cat2CoinSystem");
         }
         if (PenguinFeedAmount >= 1)
         {
+            StopCoroutine("PenguinCoinSystem");
             StartCoroutine("PenguinCoinSystem");
         }
         if (Penguin2FeedAmount >= 1)
         {
+            StopCoroutine("Penguin2CoinSystem");
             StartCoroutine("Penguin2CoinSystem");
         }
         if (SealFeedAmount >= 1)
         {
+            StopCoroutine("SealCoinSystem");
             StartCoroutine("SealCoinSystem");
         }
         if (Seal2FeedAmount >= 1)
         {
+            StopCoroutine("Seal2CoinSystem");
             StartCoroutine("Seal2CoinSystem");
         }
         if (DragonFeedAmount >= 1)
         {
+            StopCoroutine("DragonCoinSystem");
             StartCoroutine("DragonCoinSystem");
         }
         if (Dragon2FeedAmount >= 1)
         {
+            StopCoroutine("Dragon2CoinSystem");
             StartCoroutine("Dragon2CoinSystem");
         }
     }

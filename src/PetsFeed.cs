@@ -235,7 +235,8 @@ public class PetsFeed : MonoBehaviour
             SquirrelInFeed = StartCoroutine(UnfeedSquirrel());
             if (SquirrelFeedAmount >= 1)
             {
-                StartCoroutine(GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().SquirrelCoinSystem());
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StopCoroutine("SquirrelCoinSystem");
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StartCoroutine("SquirrelCoinSystem");
             }
         }
         else if (blues < 100)
@@ -271,7 +272,8 @@ public class PetsFeed : MonoBehaviour
             Squirrel2InFeed = StartCoroutine(UnfeedSquirrel2());
             if (Squirrel2FeedAmount >= 1)
             {
-                StartCoroutine(GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().Squirrel2CoinSystem());
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StopCoroutine("Squirrel2CoinSystem");
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StartCoroutine("Squirrel2CoinSystem");
             }
         }
         else if (oranges < 100)
@@ -307,7 +309,8 @@ public class PetsFeed : MonoBehaviour
             CatInFeed = StartCoroutine(UnfeedCat());
             if (CatFeedAmount >= 1)
             {
-                StartCoroutine(GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().CatCoinSystem());
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StopCoroutine("CatCoinSystem");
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StartCoroutine("CatCoinSystem");
             }
         }
         else if (oranges < 100)
@@ -343,7 +346,8 @@ public class PetsFeed : MonoBehaviour
             Cat2InFeed = StartCoroutine(UnfeedCat2());
             if (Cat2FeedAmount >= 1)
             {
-                StartCoroutine(GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().Cat2CoinSystem());
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StopCoroutine("Cat2CoinSystem");
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StartCoroutine("Cat2CoinSystem");
             }
         }
         else if (yellows < 100)
@@ -379,7 +383,8 @@ public class PetsFeed : MonoBehaviour
             PenguinInFeed = StartCoroutine(UnfeedPenguin());
             if (PenguinFeedAmount >= 1)
             {
-                StartCoroutine(GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().PenguinCoinSystem());
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StopCoroutine("PenguinCoinSystem");
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StartCoroutine("PenguinCoinSystem");
             }
         }
         else if (purples < 100)
@@ -415,7 +420,8 @@ public class PetsFeed : MonoBehaviour
             Penguin2InFeed = StartCoroutine(UnfeedPenguin2());
             if (Penguin2FeedAmount >= 1)
             {
-                StartCoroutine(GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().Penguin2CoinSystem());
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StopCoroutine("Penguin2CoinSystem");
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StartCoroutine("Penguin2CoinSystem");
             }
         }
         else if (reds < 100)
@@ -451,7 +457,8 @@ public class PetsFeed : MonoBehaviour
             SealInFeed = StartCoroutine(UnfeedSeal());
             if (SealFeedAmount >= 1)
             {
-                StartCoroutine(GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().SealCoinSystem());
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StopCoroutine("SealCoinSystem");
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StartCoroutine("SealCoinSystem");
             }
         }
         else if (yellows < 100)
@@ -487,7 +494,8 @@ public class PetsFeed : MonoBehaviour
             Seal2InFeed = StartCoroutine(UnfeedSeal2());
             if (Seal2FeedAmount >= 1)
             {
-                StartCoroutine(GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().Seal2CoinSystem());
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StopCoroutine("Seal2CoinSystem");
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StartCoroutine("Seal2CoinSystem");
             }
         }
         else if (greens < 100)
@@ -523,7 +531,8 @@ public class PetsFeed : MonoBehaviour
             DragonInFeed = StartCoroutine(UnfeedDragon());
             if (DragonFeedAmount >= 1)
             {
-                StartCoroutine(GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().DragonCoinSystem());
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StopCoroutine("DragonCoinSystem");
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StartCoroutine("DragonCoinSystem");
             }
         }
         else if (reds < 100)
@@ -559,7 +568,8 @@ public class PetsFeed : MonoBehaviour
             Dragon2InFeed = StartCoroutine(UnfeedDragon2());
             if (Dragon2FeedAmount >= 1)
             {
-                StartCoroutine(GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().Dragon2CoinSystem());
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StopCoroutine("Dragon2CoinSystem");
+                GameObject.FindGameObjectWithTag("Core").GetComponent<PetsCoins>().StartCoroutine("Dragon2CoinSystem");
             }
         }
         else if (purples < 100)
@@ -643,7 +653,7 @@ public class PetsFeed : MonoBehaviour
                     GamePrefrences.SetSengabFeedAmount(SquirrelFeedAmount);
                     break;
             }
-            StartCoroutine(UnfeedSquirrel());
+            SquirrelInFeed = StartCoroutine(UnfeedSquirrel());
         }
         else
         {
@@ -719,7 +729,7 @@ public class PetsFeed : MonoBehaviour
                     GamePrefrences.SetSengab2FeedAmount(Squirrel2FeedAmount);
                     break;
             }
-            StartCoroutine(UnfeedSquirrel2());
+            Squirrel2InFeed = StartCoroutine(UnfeedSquirrel2());
         }
         else
         {
@@ -795,7 +805,7 @@ public class PetsFeed : MonoBehaviour
                     GamePrefrences.SetCatFeedAmount(CatFeedAmount);
                     break;
             }
-            StartCoroutine(UnfeedCat());
+            CatInFeed = StartCoroutine(UnfeedCat());
         }
         else
         {
@@ -871,7 +881,7 @@ public class PetsFeed : MonoBehaviour
                     GamePrefrences.SetCat2FeedAmount(Cat2FeedAmount);
                     break;
             }
-            StartCoroutine(UnfeedCat2());
+            Cat2InFeed = StartCoroutine(UnfeedCat2());
         }
         else
         {
@@ -947,7 +957,7 @@ public class PetsFeed : MonoBehaviour
                     GamePrefrences.SetPenguinFeedAmount(PenguinFeedAmount);
                     break;
             }
-            StartCoroutine(UnfeedPenguin());
+            PenguinInFeed = StartCoroutine(UnfeedPenguin());
         }
         else
         {
@@ -1023,7 +1033,7 @@ public class PetsFeed : MonoBehaviour
                     GamePrefrences.SetPenguin2FeedAmount(Penguin2FeedAmount);
                     break;
             }
-            StartCoroutine(UnfeedPenguin2());
+            Penguin2InFeed = StartCoroutine(UnfeedPenguin2());
         }
         else
         {
@@ -1099,7 +1109,7 @@ public class PetsFeed : MonoBehaviour
                     GamePrefrences.SetSealFeedAmount(SealFeedAmount);
                     break;
             }
-            StartCoroutine(UnfeedSeal());
+            SealInFeed = StartCoroutine(UnfeedSeal());
         }
         else
         {
@@ -1175,7 +1185,7 @@ public class PetsFeed : MonoBehaviour
                     GamePrefrences.SetSeal2FeedAmount(Seal2FeedAmount);
                     break;
             }
-            StartCoroutine(UnfeedSeal2());
+            Seal2InFeed = StartCoroutine(UnfeedSeal2());
         }
         else
         {
@@ -1251,7 +1261,7 @@ public class PetsFeed : MonoBehaviour
                     GamePrefrences.SetDragonFeedAmount(DragonFeedAmount);
                     break;
             }
-            StartCoroutine(UnfeedDragon());
+            DragonInFeed = StartCoroutine(UnfeedDragon());
         }
         else
         {
@@ -1327,7 +1337,7 @@ public class PetsFeed : MonoBehaviour
                     GamePrefrences.SetDragon2FeedAmount(Dragon2FeedAmount);
                     break;
             }
-            StartCoroutine(UnfeedDragon2());
+            Dragon2InFeed = StartCoroutine(UnfeedDragon2());
         }
         else
         {

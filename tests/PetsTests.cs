@@ -69,6 +69,23 @@ public class PetsTests : SceneTest
     }
 
     [Fact]
+    public void FeedingAgainRestartsTheHungerClock()
+    {
+        GamePrefrences.SetBlues(300);
+        PlayerLoop.Play();
+        PetsFeed feed = Feed();
+        feed.FeedSquirrel();
+        feed.FeedSquirrel();
+        PlayerLoop.Advance(61);
+        feed.FeedSquirrel();
+
+        PlayerLoop.Advance(59);
+        Assert.Equal(0.2f, feed.SquirrelFeedBar.fillAmount);
+        PlayerLoop.Advance(1);
+        Assert.Equal(0.1f, feed.SquirrelFeedBar.fillAmount);
+    }
+
+    [Fact]
     public void CardsFeedTimeSlowsHunger()
     {
         GamePrefrences.SetBlues(100);
@@ -106,13 +123,29 @@ public class PetsTests : SceneTest
     }
 
     [Fact]
+    public void FeedingFullAgainKeepsOneCoinMaker()
+    {
+        GamePrefrences.SetBlues(1100);
+        PlayerLoop.Play();
+        for (int i = 0; i < 10; i++)
+        {
+            Feed().FeedSquirrel();
+        }
+        PlayerLoop.Advance(61);
+        Feed().FeedSquirrel();
+
+        PlayerLoop.Advance(20);
+        Assert.Equal(0.8f, Coins().SquirrelCollectBar.fillAmount, 4);
+    }
+
+    [Fact]
     public void PetSavedFullMakesCoinsFromTheStart()
     {
         GamePrefrences.SetCatFeedAmount(1);
         PlayerLoop.Play();
 
         PlayerLoop.Advance(10);
-        Assert.True(Coins().CatCollectBar.fillAmount > 0);
+        Assert.Equal(0.1f, Coins().CatCollectBar.fillAmount);
         PlayerLoop.Advance(90);
         Assert.True(GamePrefrences.GetCatCollectFillAmount() >= 1);
     }
