@@ -30,9 +30,9 @@ public class GotchaScript : MonoBehaviour {
             PetsAnim.SetActive(false);
             RewardAnim.SetActive(true);
             int p = 0;
-            foreach (GotchaReward aaa in Rewards)
+            foreach (GotchaReward reward in Rewards)
             {
-                p += aaa.probability;
+                p += reward.probability;
             }
             target = Random.Range(0, p);
             for (int i = 0; i < Rewards.Count; i++)
